@@ -182,6 +182,11 @@ namespace RennoRa
                 // Development equipment for testing...
                 taldetoRecurring.StatsURL = "https://test.gateway.example";
                 taldetoRecurring.TransURL = "https://test.gateway.example";
+
+                // A gateway of your own, when one is named
+                string DevelopmentURL = Environment.GetEnvironmentVariable("TALDETO_DEVELOPMENT_URL");
+                if (!string.IsNullOrEmpty(DevelopmentURL))
+                    taldetoRecurring.StatsURL = taldetoRecurring.TransURL = DevelopmentURL;
             }
             else
             {
