@@ -40,6 +40,7 @@ namespace TaldeToRecurring
         public string Approved = "";
     }
 
+    // Posted to TransURL with no ClientID, UserName, Password or SiteID: the form sets none for this call
     public class cPostRecurringRequest
     {
         public string RecurID = "";
