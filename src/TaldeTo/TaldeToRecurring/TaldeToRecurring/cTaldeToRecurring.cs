@@ -61,16 +61,16 @@ namespace TaldeToRecurring
             T Reply;
             try
             {
-                HttpWebRequest WebRequest = (HttpWebRequest)System.Net.WebRequest.Create(URL + "/" + Call);
-                WebRequest.Method = "POST";
-                WebRequest.ContentType = "application/x-www-form-urlencoded";
-                WebRequest.Timeout = Timeout * 1000;
-                WebRequest.ReadWriteTimeout = Timeout * 1000;
+                HttpWebRequest HttpRequest = (HttpWebRequest)WebRequest.Create(URL + "/" + Call);
+                HttpRequest.Method = "POST";
+                HttpRequest.ContentType = "application/x-www-form-urlencoded";
+                HttpRequest.Timeout = Timeout * 1000;
+                HttpRequest.ReadWriteTimeout = Timeout * 1000;
 
                 byte[] Data = Encoding.UTF8.GetBytes(SendData.ToString());
-                using (Stream RequestStream = WebRequest.GetRequestStream())
+                using (Stream RequestStream = HttpRequest.GetRequestStream())
                     RequestStream.Write(Data, 0, Data.Length);
-                using (WebResponse Response = WebRequest.GetResponse())
+                using (WebResponse Response = HttpRequest.GetResponse())
                 using (StreamReader Reader = new StreamReader(Response.GetResponseStream()))
                     RecvData = Reader.ReadToEnd();
 
